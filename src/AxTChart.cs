@@ -794,6 +794,1137 @@ namespace AxTeeChart
 	}
 	
 	/// <summary>
+	/// Wraps the chart control itself. It keeps no state of its own: the control's events arrive
+	/// through AxTChartEventMulticaster and are raised here with this wrapper as sender.
+	/// </summary>
+	[
+		AxHost.ClsidAttribute("{f93bd1a4-1f6a-47e0-b32b-5275a19dff46}"),
+		DesignTimeVisibleAttribute(true)
+	]
+	public class AxTChart : AxHost
+	{
+	
+		/// <summary>
+		/// Stays null until AttachInterfaces has cast the hosted control to ITChart.
+		/// </summary>
+		private TeeChart.ITChart ocx;
+		
+		/// <summary>
+		/// Receives the control's ITChartEvents calls. It must stay referenced while cookie is open.
+		/// </summary>
+		private AxTChartEventMulticaster eventMulticaster;
+		
+		private AxHost.ConnectionPointCookie cookie;
+		
+		/// <summary>
+		/// The CLSID string passed to the base constructor must stay identical to the one in
+		/// ClsidAttribute above. AxHost creates the COM object from this value.
+		/// </summary>
+		public AxTChart() : 
+				base("f93bd1a4-1f6a-47e0-b32b-5275a19dff46")
+		{
+		}
+		
+		public event EventHandler OnColorBandToolResized;
+		
+		public event ITChartEvents_OnAddSeriesEventHandler OnAddSeries;
+		
+		public event ITChartEvents_OnRemoveSeriesEventHandler OnRemoveSeries;
+		
+		public event EventHandler OnLegendScrollBarToolChangeSize;
+		
+		public event ITChartEvents_OnLegendScrollBarToolSetPositionEventHandler OnLegendScrollBarToolSetPosition;
+		
+		public event ITChartEvents_OnImageSeriesGetImageEventHandler OnImageSeriesGetImage;
+		
+		public event ITChartEvents_OnGetSeriesCircleLabelEventHandler OnGetSeriesCircleLabel;
+		
+		public event ITChartEvents_OnTagCloudSeriesDrawTagEventHandler OnTagCloudSeriesDrawTag;
+		
+		public event ITChartEvents_OnSurfaceSeriesGetYValueEventHandler OnSurfaceSeriesGetYValue;
+		
+		public event ITChartEvents_OnDataTableToolFilterSeriesEventHandler OnDataTableToolFilterSeries;
+		
+		public event EventHandler OnColorLineToolBeginDragLine;
+		
+		public event EventHandler OnColorLineToolDragLine;
+		
+		public event EventHandler OnColorLineToolEndDragLine;
+		
+		public event ITChartEvents_OnDragPointToolDragPointEventHandler OnDragPointToolDragPoint;
+		
+		public event ITChartEvents_OnDrawLineToolSelectingEventHandler OnDrawLineToolSelecting;
+		
+		public event EventHandler OnSelectorToolDragged;
+		
+		public event EventHandler OnSelectorToolDragging;
+		
+		public event EventHandler OnSelectorToolResized;
+		
+		public event EventHandler OnSelectorToolResizing;
+		
+		public event EventHandler OnSelectorToolSelected;
+		
+		public event ITChartEvents_OnAnnotationToolClickEventHandler OnAnnotationToolClick;
+		
+		public event EventHandler OnRectangleToolDragging;
+		
+		public event EventHandler OnRectangleToolResizing;
+		
+		public event ITChartEvents_OnRectangleToolClickEventHandler OnRectangleToolClick;
+		
+		public event ITChartEvents_OnSeriesAfterAddEventHandler OnSeriesAfterAdd;
+		
+		public event ITChartEvents_OnGetSeriesBarStyleEventHandler OnGetSeriesBarStyle;
+		
+		public event EventHandler OnVideoToolNewFrame;
+		
+		public event EventHandler OnVideoToolStart;
+		
+		public event EventHandler OnVideoToolStop;
+		
+		public event EventHandler OnVideoPlayerToolFrame;
+		
+		public event EventHandler OnOpenGLInit;
+		
+		public event EventHandler OnOpenGLRepaint;
+		
+		public event ITChartEvents_OnCursorToolSnapChangeEventHandler OnCursorToolSnapChange;
+		
+		public event ITChartEvents_OnDragMarksToolDraggedMarkEventHandler OnDragMarksToolDraggedMark;
+		
+		public event ITChartEvents_OnDragMarksToolDraggingMarkEventHandler OnDragMarksToolDraggingMark;
+		
+		public event EventHandler OnRectangleToolDragged;
+		
+		public event EventHandler OnRectangleToolResized;
+		
+		public event EventHandler OnMarkTipToolCancelHint;
+		
+		public event ITChartEvents_OnSeriesClickPointerEventHandler OnSeriesClickPointer;
+		
+		public event ITChartEvents_OnSeriesClickPointer3DEventHandler OnSeriesClickPointer3D;
+		
+		public event EventHandler OnFaderToolStop;
+		
+		public event ITChartEvents_OnAxisArrowToolClickEventHandler OnAxisArrowToolClick;
+		
+		public event ITChartEvents_OnGetSeriesPointerStyleEventHandler OnGetSeriesPointerStyle;
+		
+		public event ITChartEvents_OnGetSeriesContourLevelEventHandler OnGetSeriesContourLevel;
+		
+		public event EventHandler OnBeforeDrawChart;
+		
+		public event ITChartEvents_OnSeriesBeforeDrawValuesEventHandler OnSeriesBeforeDrawValues;
+		
+		public event ITChartEvents_OnSeriesAfterDrawValuesEventHandler OnSeriesAfterDrawValues;
+		
+		public event ITChartEvents_OnMarkTipToolGetTextEventHandler OnMarkTipToolGetText;
+		
+		public event ITChartEvents_OnCursorToolChangeEventHandler OnCursorToolChange;
+		
+		public event EventHandler OnDrawLineToolLineDrag;
+		
+		public event EventHandler OnDrawLineToolNewLine;
+		
+		public event EventHandler OnDrawLineToolDraggedLine;
+		
+		public event EventHandler OnDrawLineToolSelectLine;
+		
+		public event ITChartEvents_OnCalendarSeriesChangeEventHandler OnCalendarSeriesChange;
+		
+		public event ITChartEvents_OnSeriesBeforeAddEventHandler OnSeriesBeforeAdd;
+		
+		public event ITChartEvents_OnMouseEnterSeriesEventHandler OnMouseEnterSeries;
+		
+		public event ITChartEvents_OnMouseLeaveSeriesEventHandler OnMouseLeaveSeries;
+		
+		public event ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler OnSeriesContourBeforeDrawLevel;
+		
+		public event ITChartEvents_OnSeriesAnimationToolStepEventHandler OnSeriesAnimationToolStep;
+		
+		public event ITChartEvents_OnGanttToolDragBarEventHandler OnGanttToolDragBar;
+		
+		public event ITChartEvents_OnGanttToolResizeBarEventHandler OnGanttToolResizeBar;
+		
+		public event ITChartEvents_OnFunctionCalculateEventHandler OnFunctionCalculate;
+		
+		public event ITChartEvents_OnCompressFunctionGetDateEventHandler OnCompressFunctionGetDate;
+		
+		public event ITChartEvents_OnGaugeChangeEventHandler OnGaugeChange;
+		
+		public event EventHandler OnNearestToolChange;
+		
+		public event EventHandler OnBeforePrint;
+		
+		public event ITChartEvents_OnKeyDownEventHandler OnKeyDown;
+		
+		public event ITChartEvents_OnKeyUpEventHandler OnKeyUp;
+		
+		public event EventHandler OnLegendScrollBarToolScrolled;
+		
+		public event EventHandler OnSurfaceNearestToolSelectCell;
+		
+		public event ITChartEvents_OnDrawAxisLabelEventHandler OnDrawAxisLabel;
+		
+		public event ITChartEvents_OnLegendDrawSymbolEventHandler OnLegendDrawSymbol;
+		
+		public event ITChartEvents_OnColorBandToolClickEventHandler OnColorBandToolClick;
+		
+		public event EventHandler OnRotateToolRotate;
+		
+		public event EventHandler OnAfterDraw;
+		
+		public event EventHandler OnBeforeDrawSeries;
+		
+		public event EventHandler OnBeforeDrawAxes;
+		
+		public event EventHandler OnClick;
+		
+		public event ITChartEvents_OnClickAxisEventHandler OnClickAxis;
+		
+		public event ITChartEvents_OnClickBackgroundEventHandler OnClickBackground;
+		
+		public event ITChartEvents_OnClickLegendEventHandler OnClickLegend;
+		
+		public event ITChartEvents_OnClickSeriesEventHandler OnClickSeries;
+		
+		public event EventHandler OnDblClick;
+		
+		public event ITChartEvents_OnDragDropEventHandler OnDragDrop;
+		
+		public event ITChartEvents_OnDragOverEventHandler OnDragOver;
+		
+		public event ITChartEvents_OnEndDragEventHandler OnEndDrag;
+		
+		public event EventHandler OnEnter;
+		
+		public event EventHandler OnExit;
+		
+		public event ITChartEvents_OnGetAxisLabelEventHandler OnGetAxisLabel;
+		
+		public event ITChartEvents_OnGetLegendRectEventHandler OnGetLegendRect;
+		
+		public event ITChartEvents_OnGetNextAxisLabelEventHandler OnGetNextAxisLabel;
+		
+		public event ITChartEvents_OnMouseDownEventHandler OnMouseDown;
+		
+		public event ITChartEvents_OnMouseMoveEventHandler OnMouseMove;
+		
+		public event ITChartEvents_OnMouseUpEventHandler OnMouseUp;
+		
+		public event EventHandler OnPageChange;
+		
+		public event EventHandler OnResize;
+		
+		public event EventHandler OnScroll;
+		
+		public event EventHandler OnStartDrag;
+		
+		public event EventHandler OnUndoZoom;
+		
+		public event EventHandler OnZoom;
+		
+		public event ITChartEvents_OnAllowScrollEventHandler OnAllowScroll;
+		
+		public event ITChartEvents_OnGetLegendPosEventHandler OnGetLegendPos;
+		
+		public event ITChartEvents_OnGetLegendTextEventHandler OnGetLegendText;
+		
+		public event ITChartEvents_OnDatabaseRecordEventHandler OnDatabaseRecord;
+		
+		public event EventHandler OnTimer;
+		
+		public event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark;
+		
+		/// <summary>
+		/// Connects the multicaster to the control's ITChartEvents point. Any exception is swallowed,
+		/// and then no event of the control reaches this wrapper.
+		/// </summary>
+		protected override void CreateSink()
+		{
+			try
+			{
+				eventMulticaster = new AxTChartEventMulticaster(this);
+				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(TeeChart.ITChartEvents));
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+		
+		protected override void DetachSink()
+		{
+			try
+			{
+				cookie.Disconnect();
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+		
+		protected override void AttachInterfaces()
+		{
+			try
+			{
+				ocx = ((TeeChart.ITChart)(this.GetOcx()));
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+		
+		internal void RaiseOnOnColorBandToolResized(object sender, EventArgs e)
+		{
+			if ((OnColorBandToolResized != null))
+			{
+				OnColorBandToolResized(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnAddSeries(object sender, ITChartEvents_OnAddSeriesEvent e)
+		{
+			if ((OnAddSeries != null))
+			{
+				OnAddSeries(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnRemoveSeries(object sender, ITChartEvents_OnRemoveSeriesEvent e)
+		{
+			if ((OnRemoveSeries != null))
+			{
+				OnRemoveSeries(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnLegendScrollBarToolChangeSize(object sender, EventArgs e)
+		{
+			if ((OnLegendScrollBarToolChangeSize != null))
+			{
+				OnLegendScrollBarToolChangeSize(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnLegendScrollBarToolSetPosition(object sender, ITChartEvents_OnLegendScrollBarToolSetPositionEvent e)
+		{
+			if ((OnLegendScrollBarToolSetPosition != null))
+			{
+				OnLegendScrollBarToolSetPosition(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnImageSeriesGetImage(object sender, ITChartEvents_OnImageSeriesGetImageEvent e)
+		{
+			if ((OnImageSeriesGetImage != null))
+			{
+				OnImageSeriesGetImage(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetSeriesCircleLabel(object sender, ITChartEvents_OnGetSeriesCircleLabelEvent e)
+		{
+			if ((OnGetSeriesCircleLabel != null))
+			{
+				OnGetSeriesCircleLabel(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnTagCloudSeriesDrawTag(object sender, ITChartEvents_OnTagCloudSeriesDrawTagEvent e)
+		{
+			if ((OnTagCloudSeriesDrawTag != null))
+			{
+				OnTagCloudSeriesDrawTag(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSurfaceSeriesGetYValue(object sender, ITChartEvents_OnSurfaceSeriesGetYValueEvent e)
+		{
+			if ((OnSurfaceSeriesGetYValue != null))
+			{
+				OnSurfaceSeriesGetYValue(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDataTableToolFilterSeries(object sender, ITChartEvents_OnDataTableToolFilterSeriesEvent e)
+		{
+			if ((OnDataTableToolFilterSeries != null))
+			{
+				OnDataTableToolFilterSeries(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnColorLineToolBeginDragLine(object sender, EventArgs e)
+		{
+			if ((OnColorLineToolBeginDragLine != null))
+			{
+				OnColorLineToolBeginDragLine(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnColorLineToolDragLine(object sender, EventArgs e)
+		{
+			if ((OnColorLineToolDragLine != null))
+			{
+				OnColorLineToolDragLine(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnColorLineToolEndDragLine(object sender, EventArgs e)
+		{
+			if ((OnColorLineToolEndDragLine != null))
+			{
+				OnColorLineToolEndDragLine(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDragPointToolDragPoint(object sender, ITChartEvents_OnDragPointToolDragPointEvent e)
+		{
+			if ((OnDragPointToolDragPoint != null))
+			{
+				OnDragPointToolDragPoint(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDrawLineToolSelecting(object sender, ITChartEvents_OnDrawLineToolSelectingEvent e)
+		{
+			if ((OnDrawLineToolSelecting != null))
+			{
+				OnDrawLineToolSelecting(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSelectorToolDragged(object sender, EventArgs e)
+		{
+			if ((OnSelectorToolDragged != null))
+			{
+				OnSelectorToolDragged(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSelectorToolDragging(object sender, EventArgs e)
+		{
+			if ((OnSelectorToolDragging != null))
+			{
+				OnSelectorToolDragging(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSelectorToolResized(object sender, EventArgs e)
+		{
+			if ((OnSelectorToolResized != null))
+			{
+				OnSelectorToolResized(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSelectorToolResizing(object sender, EventArgs e)
+		{
+			if ((OnSelectorToolResizing != null))
+			{
+				OnSelectorToolResizing(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSelectorToolSelected(object sender, EventArgs e)
+		{
+			if ((OnSelectorToolSelected != null))
+			{
+				OnSelectorToolSelected(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnAnnotationToolClick(object sender, ITChartEvents_OnAnnotationToolClickEvent e)
+		{
+			if ((OnAnnotationToolClick != null))
+			{
+				OnAnnotationToolClick(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnRectangleToolDragging(object sender, EventArgs e)
+		{
+			if ((OnRectangleToolDragging != null))
+			{
+				OnRectangleToolDragging(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnRectangleToolResizing(object sender, EventArgs e)
+		{
+			if ((OnRectangleToolResizing != null))
+			{
+				OnRectangleToolResizing(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnRectangleToolClick(object sender, ITChartEvents_OnRectangleToolClickEvent e)
+		{
+			if ((OnRectangleToolClick != null))
+			{
+				OnRectangleToolClick(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesAfterAdd(object sender, ITChartEvents_OnSeriesAfterAddEvent e)
+		{
+			if ((OnSeriesAfterAdd != null))
+			{
+				OnSeriesAfterAdd(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetSeriesBarStyle(object sender, ITChartEvents_OnGetSeriesBarStyleEvent e)
+		{
+			if ((OnGetSeriesBarStyle != null))
+			{
+				OnGetSeriesBarStyle(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnVideoToolNewFrame(object sender, EventArgs e)
+		{
+			if ((OnVideoToolNewFrame != null))
+			{
+				OnVideoToolNewFrame(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnVideoToolStart(object sender, EventArgs e)
+		{
+			if ((OnVideoToolStart != null))
+			{
+				OnVideoToolStart(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnVideoToolStop(object sender, EventArgs e)
+		{
+			if ((OnVideoToolStop != null))
+			{
+				OnVideoToolStop(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnVideoPlayerToolFrame(object sender, EventArgs e)
+		{
+			if ((OnVideoPlayerToolFrame != null))
+			{
+				OnVideoPlayerToolFrame(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnOpenGLInit(object sender, EventArgs e)
+		{
+			if ((OnOpenGLInit != null))
+			{
+				OnOpenGLInit(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnOpenGLRepaint(object sender, EventArgs e)
+		{
+			if ((OnOpenGLRepaint != null))
+			{
+				OnOpenGLRepaint(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnCursorToolSnapChange(object sender, ITChartEvents_OnCursorToolSnapChangeEvent e)
+		{
+			if ((OnCursorToolSnapChange != null))
+			{
+				OnCursorToolSnapChange(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDragMarksToolDraggedMark(object sender, ITChartEvents_OnDragMarksToolDraggedMarkEvent e)
+		{
+			if ((OnDragMarksToolDraggedMark != null))
+			{
+				OnDragMarksToolDraggedMark(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDragMarksToolDraggingMark(object sender, ITChartEvents_OnDragMarksToolDraggingMarkEvent e)
+		{
+			if ((OnDragMarksToolDraggingMark != null))
+			{
+				OnDragMarksToolDraggingMark(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnRectangleToolDragged(object sender, EventArgs e)
+		{
+			if ((OnRectangleToolDragged != null))
+			{
+				OnRectangleToolDragged(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnRectangleToolResized(object sender, EventArgs e)
+		{
+			if ((OnRectangleToolResized != null))
+			{
+				OnRectangleToolResized(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnMarkTipToolCancelHint(object sender, EventArgs e)
+		{
+			if ((OnMarkTipToolCancelHint != null))
+			{
+				OnMarkTipToolCancelHint(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesClickPointer(object sender, ITChartEvents_OnSeriesClickPointerEvent e)
+		{
+			if ((OnSeriesClickPointer != null))
+			{
+				OnSeriesClickPointer(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesClickPointer3D(object sender, ITChartEvents_OnSeriesClickPointer3DEvent e)
+		{
+			if ((OnSeriesClickPointer3D != null))
+			{
+				OnSeriesClickPointer3D(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnFaderToolStop(object sender, EventArgs e)
+		{
+			if ((OnFaderToolStop != null))
+			{
+				OnFaderToolStop(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnAxisArrowToolClick(object sender, ITChartEvents_OnAxisArrowToolClickEvent e)
+		{
+			if ((OnAxisArrowToolClick != null))
+			{
+				OnAxisArrowToolClick(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetSeriesPointerStyle(object sender, ITChartEvents_OnGetSeriesPointerStyleEvent e)
+		{
+			if ((OnGetSeriesPointerStyle != null))
+			{
+				OnGetSeriesPointerStyle(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetSeriesContourLevel(object sender, ITChartEvents_OnGetSeriesContourLevelEvent e)
+		{
+			if ((OnGetSeriesContourLevel != null))
+			{
+				OnGetSeriesContourLevel(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnBeforeDrawChart(object sender, EventArgs e)
+		{
+			if ((OnBeforeDrawChart != null))
+			{
+				OnBeforeDrawChart(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesBeforeDrawValues(object sender, ITChartEvents_OnSeriesBeforeDrawValuesEvent e)
+		{
+			if ((OnSeriesBeforeDrawValues != null))
+			{
+				OnSeriesBeforeDrawValues(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesAfterDrawValues(object sender, ITChartEvents_OnSeriesAfterDrawValuesEvent e)
+		{
+			if ((OnSeriesAfterDrawValues != null))
+			{
+				OnSeriesAfterDrawValues(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnMarkTipToolGetText(object sender, ITChartEvents_OnMarkTipToolGetTextEvent e)
+		{
+			if ((OnMarkTipToolGetText != null))
+			{
+				OnMarkTipToolGetText(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnCursorToolChange(object sender, ITChartEvents_OnCursorToolChangeEvent e)
+		{
+			if ((OnCursorToolChange != null))
+			{
+				OnCursorToolChange(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDrawLineToolLineDrag(object sender, EventArgs e)
+		{
+			if ((OnDrawLineToolLineDrag != null))
+			{
+				OnDrawLineToolLineDrag(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDrawLineToolNewLine(object sender, EventArgs e)
+		{
+			if ((OnDrawLineToolNewLine != null))
+			{
+				OnDrawLineToolNewLine(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDrawLineToolDraggedLine(object sender, EventArgs e)
+		{
+			if ((OnDrawLineToolDraggedLine != null))
+			{
+				OnDrawLineToolDraggedLine(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDrawLineToolSelectLine(object sender, EventArgs e)
+		{
+			if ((OnDrawLineToolSelectLine != null))
+			{
+				OnDrawLineToolSelectLine(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnCalendarSeriesChange(object sender, ITChartEvents_OnCalendarSeriesChangeEvent e)
+		{
+			if ((OnCalendarSeriesChange != null))
+			{
+				OnCalendarSeriesChange(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesBeforeAdd(object sender, ITChartEvents_OnSeriesBeforeAddEvent e)
+		{
+			if ((OnSeriesBeforeAdd != null))
+			{
+				OnSeriesBeforeAdd(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnMouseEnterSeries(object sender, ITChartEvents_OnMouseEnterSeriesEvent e)
+		{
+			if ((OnMouseEnterSeries != null))
+			{
+				OnMouseEnterSeries(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnMouseLeaveSeries(object sender, ITChartEvents_OnMouseLeaveSeriesEvent e)
+		{
+			if ((OnMouseLeaveSeries != null))
+			{
+				OnMouseLeaveSeries(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesContourBeforeDrawLevel(object sender, ITChartEvents_OnSeriesContourBeforeDrawLevelEvent e)
+		{
+			if ((OnSeriesContourBeforeDrawLevel != null))
+			{
+				OnSeriesContourBeforeDrawLevel(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSeriesAnimationToolStep(object sender, ITChartEvents_OnSeriesAnimationToolStepEvent e)
+		{
+			if ((OnSeriesAnimationToolStep != null))
+			{
+				OnSeriesAnimationToolStep(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGanttToolDragBar(object sender, ITChartEvents_OnGanttToolDragBarEvent e)
+		{
+			if ((OnGanttToolDragBar != null))
+			{
+				OnGanttToolDragBar(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGanttToolResizeBar(object sender, ITChartEvents_OnGanttToolResizeBarEvent e)
+		{
+			if ((OnGanttToolResizeBar != null))
+			{
+				OnGanttToolResizeBar(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnFunctionCalculate(object sender, ITChartEvents_OnFunctionCalculateEvent e)
+		{
+			if ((OnFunctionCalculate != null))
+			{
+				OnFunctionCalculate(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnCompressFunctionGetDate(object sender, ITChartEvents_OnCompressFunctionGetDateEvent e)
+		{
+			if ((OnCompressFunctionGetDate != null))
+			{
+				OnCompressFunctionGetDate(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGaugeChange(object sender, ITChartEvents_OnGaugeChangeEvent e)
+		{
+			if ((OnGaugeChange != null))
+			{
+				OnGaugeChange(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnNearestToolChange(object sender, EventArgs e)
+		{
+			if ((OnNearestToolChange != null))
+			{
+				OnNearestToolChange(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnBeforePrint(object sender, EventArgs e)
+		{
+			if ((OnBeforePrint != null))
+			{
+				OnBeforePrint(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnKeyDown(object sender, ITChartEvents_OnKeyDownEvent e)
+		{
+			if ((OnKeyDown != null))
+			{
+				OnKeyDown(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnKeyUp(object sender, ITChartEvents_OnKeyUpEvent e)
+		{
+			if ((OnKeyUp != null))
+			{
+				OnKeyUp(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnLegendScrollBarToolScrolled(object sender, EventArgs e)
+		{
+			if ((OnLegendScrollBarToolScrolled != null))
+			{
+				OnLegendScrollBarToolScrolled(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnSurfaceNearestToolSelectCell(object sender, EventArgs e)
+		{
+			if ((OnSurfaceNearestToolSelectCell != null))
+			{
+				OnSurfaceNearestToolSelectCell(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDrawAxisLabel(object sender, ITChartEvents_OnDrawAxisLabelEvent e)
+		{
+			if ((OnDrawAxisLabel != null))
+			{
+				OnDrawAxisLabel(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnLegendDrawSymbol(object sender, ITChartEvents_OnLegendDrawSymbolEvent e)
+		{
+			if ((OnLegendDrawSymbol != null))
+			{
+				OnLegendDrawSymbol(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnColorBandToolClick(object sender, ITChartEvents_OnColorBandToolClickEvent e)
+		{
+			if ((OnColorBandToolClick != null))
+			{
+				OnColorBandToolClick(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnRotateToolRotate(object sender, EventArgs e)
+		{
+			if ((OnRotateToolRotate != null))
+			{
+				OnRotateToolRotate(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnAfterDraw(object sender, EventArgs e)
+		{
+			if ((OnAfterDraw != null))
+			{
+				OnAfterDraw(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnBeforeDrawSeries(object sender, EventArgs e)
+		{
+			if ((OnBeforeDrawSeries != null))
+			{
+				OnBeforeDrawSeries(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnBeforeDrawAxes(object sender, EventArgs e)
+		{
+			if ((OnBeforeDrawAxes != null))
+			{
+				OnBeforeDrawAxes(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnClick(object sender, EventArgs e)
+		{
+			if ((OnClick != null))
+			{
+				OnClick(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnClickAxis(object sender, ITChartEvents_OnClickAxisEvent e)
+		{
+			if ((OnClickAxis != null))
+			{
+				OnClickAxis(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnClickBackground(object sender, ITChartEvents_OnClickBackgroundEvent e)
+		{
+			if ((OnClickBackground != null))
+			{
+				OnClickBackground(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnClickLegend(object sender, ITChartEvents_OnClickLegendEvent e)
+		{
+			if ((OnClickLegend != null))
+			{
+				OnClickLegend(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnClickSeries(object sender, ITChartEvents_OnClickSeriesEvent e)
+		{
+			if ((OnClickSeries != null))
+			{
+				OnClickSeries(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDblClick(object sender, EventArgs e)
+		{
+			if ((OnDblClick != null))
+			{
+				OnDblClick(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDragDrop(object sender, ITChartEvents_OnDragDropEvent e)
+		{
+			if ((OnDragDrop != null))
+			{
+				OnDragDrop(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDragOver(object sender, ITChartEvents_OnDragOverEvent e)
+		{
+			if ((OnDragOver != null))
+			{
+				OnDragOver(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnEndDrag(object sender, ITChartEvents_OnEndDragEvent e)
+		{
+			if ((OnEndDrag != null))
+			{
+				OnEndDrag(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnEnter(object sender, EventArgs e)
+		{
+			if ((OnEnter != null))
+			{
+				OnEnter(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnExit(object sender, EventArgs e)
+		{
+			if ((OnExit != null))
+			{
+				OnExit(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetAxisLabel(object sender, ITChartEvents_OnGetAxisLabelEvent e)
+		{
+			if ((OnGetAxisLabel != null))
+			{
+				OnGetAxisLabel(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetLegendRect(object sender, ITChartEvents_OnGetLegendRectEvent e)
+		{
+			if ((OnGetLegendRect != null))
+			{
+				OnGetLegendRect(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetNextAxisLabel(object sender, ITChartEvents_OnGetNextAxisLabelEvent e)
+		{
+			if ((OnGetNextAxisLabel != null))
+			{
+				OnGetNextAxisLabel(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnMouseDown(object sender, ITChartEvents_OnMouseDownEvent e)
+		{
+			if ((OnMouseDown != null))
+			{
+				OnMouseDown(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnMouseMove(object sender, ITChartEvents_OnMouseMoveEvent e)
+		{
+			if ((OnMouseMove != null))
+			{
+				OnMouseMove(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnMouseUp(object sender, ITChartEvents_OnMouseUpEvent e)
+		{
+			if ((OnMouseUp != null))
+			{
+				OnMouseUp(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnPageChange(object sender, EventArgs e)
+		{
+			if ((OnPageChange != null))
+			{
+				OnPageChange(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnResize(object sender, EventArgs e)
+		{
+			if ((OnResize != null))
+			{
+				OnResize(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnScroll(object sender, EventArgs e)
+		{
+			if ((OnScroll != null))
+			{
+				OnScroll(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnStartDrag(object sender, EventArgs e)
+		{
+			if ((OnStartDrag != null))
+			{
+				OnStartDrag(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnUndoZoom(object sender, EventArgs e)
+		{
+			if ((OnUndoZoom != null))
+			{
+				OnUndoZoom(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnZoom(object sender, EventArgs e)
+		{
+			if ((OnZoom != null))
+			{
+				OnZoom(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnAllowScroll(object sender, ITChartEvents_OnAllowScrollEvent e)
+		{
+			if ((OnAllowScroll != null))
+			{
+				OnAllowScroll(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetLegendPos(object sender, ITChartEvents_OnGetLegendPosEvent e)
+		{
+			if ((OnGetLegendPos != null))
+			{
+				OnGetLegendPos(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetLegendText(object sender, ITChartEvents_OnGetLegendTextEvent e)
+		{
+			if ((OnGetLegendText != null))
+			{
+				OnGetLegendText(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnDatabaseRecord(object sender, ITChartEvents_OnDatabaseRecordEvent e)
+		{
+			if ((OnDatabaseRecord != null))
+			{
+				OnDatabaseRecord(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnTimer(object sender, EventArgs e)
+		{
+			if ((OnTimer != null))
+			{
+				OnTimer(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOnGetSeriesMark(object sender, ITChartEvents_OnGetSeriesMarkEvent e)
+		{
+			if ((OnGetSeriesMark != null))
+			{
+				OnGetSeriesMark(sender, e);
+			}
+		}
+	}
+	
+	/// <summary>
 	/// Each handler receives the sender plus an event-argument object that carries the values of
 	/// the matching COM event.
 	/// </summary>
@@ -940,4 +2071,11 @@ namespace AxTeeChart
 	/// This handler carries the margin-change event raised by the print-preview panel.
 	/// </summary>
 	public delegate void ITeePreviewPanelEvents_OnChangeMarginsEventHandler(object sender, ITeePreviewPanelEvents_OnChangeMarginsEvent e);
+	
+	/// <summary>
+	/// Argument object for the preview panel's OnChangeMargins. The event carries no values.
+	/// </summary>
+	public class ITeePreviewPanelEvents_OnChangeMarginsEvent
+	{
+	}
 }

@@ -898,4 +898,720 @@ public class ITChartEvents_OnAnnotationToolClickEvent
 		this.y = y;
 	}
 }
+
+public class ITChartEvents_OnAllowScrollEvent
+{
+	public TeeChart.EAxisType axis;
+	public double aMin;
+	public double aMax;
+	public bool allowScroll;
+
+	public ITChartEvents_OnAllowScrollEvent(TeeChart.EAxisType axis, double aMin, double aMax, bool allowScroll)
+	{
+		this.axis = axis;
+		this.aMin = aMin;
+		this.aMax = aMax;
+		this.allowScroll = allowScroll;
+	}
+}
+
+public class ITChartEvents_OnAxisArrowToolClickEvent
+{
+	public int toolIndex;
+	public bool atStart;
+
+	public ITChartEvents_OnAxisArrowToolClickEvent(int toolIndex, bool atStart)
+	{
+		this.toolIndex = toolIndex;
+		this.atStart = atStart;
+	}
+}
+
+public class ITChartEvents_OnCalendarSeriesChangeEvent
+{
+	public int series;
+	public double value;
+
+	public ITChartEvents_OnCalendarSeriesChangeEvent(int series, double value)
+	{
+		this.series = series;
+		this.value = value;
+	}
+}
+
+public class ITChartEvents_OnClickAxisEvent
+{
+	public int axis;
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnClickAxisEvent(int axis, TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.axis = axis;
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnClickBackgroundEvent
+{
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnClickBackgroundEvent(TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnClickLegendEvent
+{
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnClickLegendEvent(TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnClickSeriesEvent
+{
+	public int seriesIndex;
+	public int valueIndex;
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnClickSeriesEvent(int seriesIndex, int valueIndex, TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnColorBandToolClickEvent
+{
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnColorBandToolClickEvent(TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnCompressFunctionGetDateEvent
+{
+	public int functionSeriesIndex;
+	public int sourceSeriesIndex;
+	public int valueIndex;
+	public DateTime d;
+
+	public ITChartEvents_OnCompressFunctionGetDateEvent(int functionSeriesIndex, int sourceSeriesIndex, int valueIndex, DateTime d)
+	{
+		this.functionSeriesIndex = functionSeriesIndex;
+		this.sourceSeriesIndex = sourceSeriesIndex;
+		this.valueIndex = valueIndex;
+		this.d = d;
+	}
+}
+
+public class ITChartEvents_OnCursorToolChangeEvent
+{
+	public int tool;
+	public int x;
+	public int y;
+	public double xVal;
+	public double yVal;
+	public int series;
+	public int valueIndex;
+
+	public ITChartEvents_OnCursorToolChangeEvent(int tool, int x, int y, double xVal, double yVal, int series, int valueIndex)
+	{
+		this.tool = tool;
+		this.x = x;
+		this.y = y;
+		this.xVal = xVal;
+		this.yVal = yVal;
+		this.series = series;
+		this.valueIndex = valueIndex;
+	}
+}
+
+public class ITChartEvents_OnCursorToolSnapChangeEvent
+{
+	public int tool;
+	public int x;
+	public int y;
+	public double xVal;
+	public double yVal;
+	public int series;
+	public int valueIndex;
+
+	public ITChartEvents_OnCursorToolSnapChangeEvent(int tool, int x, int y, double xVal, double yVal, int series, int valueIndex)
+	{
+		this.tool = tool;
+		this.x = x;
+		this.y = y;
+		this.xVal = xVal;
+		this.yVal = yVal;
+		this.series = series;
+		this.valueIndex = valueIndex;
+	}
+}
+
+public class ITChartEvents_OnDatabaseRecordEvent
+{
+	public int seriesIndex;
+	public int index;
+	public bool stopRetrieve;
+
+	public ITChartEvents_OnDatabaseRecordEvent(int seriesIndex, int index, bool stopRetrieve)
+	{
+		this.seriesIndex = seriesIndex;
+		this.index = index;
+		this.stopRetrieve = stopRetrieve;
+	}
+}
+
+public class ITChartEvents_OnDragDropEvent
+{
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnDragDropEvent(int x, int y)
+	{
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnDragMarksToolDraggedMarkEvent
+{
+	public int index;
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnDragMarksToolDraggedMarkEvent(int index, TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.index = index;
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnDragMarksToolDraggingMarkEvent
+{
+	public int index;
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnDragMarksToolDraggingMarkEvent(int index, TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.index = index;
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnDragOverEvent
+{
+	public int x;
+	public int y;
+	public TeeChart.EDragState state;
+	public bool accept;
+
+	public ITChartEvents_OnDragOverEvent(int x, int y, TeeChart.EDragState state, bool accept)
+	{
+		this.x = x;
+		this.y = y;
+		this.state = state;
+		this.accept = accept;
+	}
+}
+
+public class ITChartEvents_OnDrawAxisLabelEvent
+{
+	public int axis;
+	public int x;
+	public int y;
+	public string labelText;
+
+	public ITChartEvents_OnDrawAxisLabelEvent(int axis, int x, int y, string labelText)
+	{
+		this.axis = axis;
+		this.x = x;
+		this.y = y;
+		this.labelText = labelText;
+	}
+}
+
+public class ITChartEvents_OnEndDragEvent
+{
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnEndDragEvent(int x, int y)
+	{
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnFunctionCalculateEvent
+{
+	public int seriesIndex;
+	public double x;
+	public double y;
+
+	public ITChartEvents_OnFunctionCalculateEvent(int seriesIndex, double x, double y)
+	{
+		this.seriesIndex = seriesIndex;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnGanttToolDragBarEvent
+{
+	public int tool;
+	public int ganttBar;
+
+	public ITChartEvents_OnGanttToolDragBarEvent(int tool, int ganttBar)
+	{
+		this.tool = tool;
+		this.ganttBar = ganttBar;
+	}
+}
+
+public class ITChartEvents_OnGanttToolResizeBarEvent
+{
+	public int tool;
+	public int ganttBar;
+	public TeeChart.EGanttToolPartBar barPart;
+
+	public ITChartEvents_OnGanttToolResizeBarEvent(int tool, int ganttBar, TeeChart.EGanttToolPartBar barPart)
+	{
+		this.tool = tool;
+		this.ganttBar = ganttBar;
+		this.barPart = barPart;
+	}
+}
+
+public class ITChartEvents_OnGaugeChangeEvent
+{
+	public int seriesIndex;
+
+	public ITChartEvents_OnGaugeChangeEvent(int seriesIndex)
+	{
+		this.seriesIndex = seriesIndex;
+	}
+}
+
+public class ITChartEvents_OnGetAxisLabelEvent
+{
+	public int axis;
+	public int seriesIndex;
+	public int valueIndex;
+	public string labelText;
+
+	public ITChartEvents_OnGetAxisLabelEvent(int axis, int seriesIndex, int valueIndex, string labelText)
+	{
+		this.axis = axis;
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+		this.labelText = labelText;
+	}
+}
+
+public class ITChartEvents_OnGetLegendPosEvent
+{
+	public int itemIndex;
+	public int x;
+	public int y;
+	public int xColor;
+
+	public ITChartEvents_OnGetLegendPosEvent(int itemIndex, int x, int y, int xColor)
+	{
+		this.itemIndex = itemIndex;
+		this.x = x;
+		this.y = y;
+		this.xColor = xColor;
+	}
+}
+
+public class ITChartEvents_OnGetLegendRectEvent
+{
+	public int left;
+	public int top;
+	public int right;
+	public int bottom;
+
+	public ITChartEvents_OnGetLegendRectEvent(int left, int top, int right, int bottom)
+	{
+		this.left = left;
+		this.top = top;
+		this.right = right;
+		this.bottom = bottom;
+	}
+}
+
+public class ITChartEvents_OnGetLegendTextEvent
+{
+	public int legendStyle;
+	public int valueIndex;
+	public string legendText;
+
+	public ITChartEvents_OnGetLegendTextEvent(int legendStyle, int valueIndex, string legendText)
+	{
+		this.legendStyle = legendStyle;
+		this.valueIndex = valueIndex;
+		this.legendText = legendText;
+	}
+}
+
+public class ITChartEvents_OnGetNextAxisLabelEvent
+{
+	public int axis;
+	public int labelIndex;
+	public double labelValue;
+	public bool moreLabels;
+
+	public ITChartEvents_OnGetNextAxisLabelEvent(int axis, int labelIndex, double labelValue, bool moreLabels)
+	{
+		this.axis = axis;
+		this.labelIndex = labelIndex;
+		this.labelValue = labelValue;
+		this.moreLabels = moreLabels;
+	}
+}
+
+public class ITChartEvents_OnGetSeriesBarStyleEvent
+{
+	public int seriesIndex;
+	public int valueIndex;
+	public TeeChart.EBarStyle barStyle;
+
+	public ITChartEvents_OnGetSeriesBarStyleEvent(int seriesIndex, int valueIndex, TeeChart.EBarStyle barStyle)
+	{
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+		this.barStyle = barStyle;
+	}
+}
+
+public class ITChartEvents_OnGetSeriesContourLevelEvent
+{
+	public int seriesIndex;
+	public int levelIndex;
+	public double levelValue;
+	public uint levelColor;
+
+	public ITChartEvents_OnGetSeriesContourLevelEvent(int seriesIndex, int levelIndex, double levelValue, uint levelColor)
+	{
+		this.seriesIndex = seriesIndex;
+		this.levelIndex = levelIndex;
+		this.levelValue = levelValue;
+		this.levelColor = levelColor;
+	}
+}
+
+public class ITChartEvents_OnGetSeriesMarkEvent
+{
+	public int seriesIndex;
+	public int valueIndex;
+	public string markText;
+
+	public ITChartEvents_OnGetSeriesMarkEvent(int seriesIndex, int valueIndex, string markText)
+	{
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+		this.markText = markText;
+	}
+}
+
+public class ITChartEvents_OnGetSeriesPointerStyleEvent
+{
+	public int seriesIndex;
+	public int valueIndex;
+	public TeeChart.EPointerStyle aStyle;
+
+	public ITChartEvents_OnGetSeriesPointerStyleEvent(int seriesIndex, int valueIndex, TeeChart.EPointerStyle aStyle)
+	{
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+		this.aStyle = aStyle;
+	}
+}
+
+public class ITChartEvents_OnKeyDownEvent
+{
+	public int keyCode;
+	public TeeChart.EShiftState shift;
+
+	public ITChartEvents_OnKeyDownEvent(int keyCode, TeeChart.EShiftState shift)
+	{
+		this.keyCode = keyCode;
+		this.shift = shift;
+	}
+}
+
+public class ITChartEvents_OnKeyUpEvent
+{
+	public int keyCode;
+	public TeeChart.EShiftState shift;
+
+	public ITChartEvents_OnKeyUpEvent(int keyCode, TeeChart.EShiftState shift)
+	{
+		this.keyCode = keyCode;
+		this.shift = shift;
+	}
+}
+
+public class ITChartEvents_OnLegendDrawSymbolEvent
+{
+	public int series;
+	public int valueIndex;
+	public int left;
+	public int top;
+	public int right;
+	public int bottom;
+
+	public ITChartEvents_OnLegendDrawSymbolEvent(int series, int valueIndex, int left, int top, int right, int bottom)
+	{
+		this.series = series;
+		this.valueIndex = valueIndex;
+		this.left = left;
+		this.top = top;
+		this.right = right;
+		this.bottom = bottom;
+	}
+}
+
+public class ITChartEvents_OnMarkTipToolGetTextEvent
+{
+	public int tool;
+	public string text;
+
+	public ITChartEvents_OnMarkTipToolGetTextEvent(int tool, string text)
+	{
+		this.tool = tool;
+		this.text = text;
+	}
+}
+
+public class ITChartEvents_OnMouseDownEvent
+{
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnMouseDownEvent(TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnMouseEnterSeriesEvent
+{
+	public int seriesIndex;
+
+	public ITChartEvents_OnMouseEnterSeriesEvent(int seriesIndex)
+	{
+		this.seriesIndex = seriesIndex;
+	}
+}
+
+public class ITChartEvents_OnMouseLeaveSeriesEvent
+{
+	public int seriesIndex;
+
+	public ITChartEvents_OnMouseLeaveSeriesEvent(int seriesIndex)
+	{
+		this.seriesIndex = seriesIndex;
+	}
+}
+
+public class ITChartEvents_OnMouseMoveEvent
+{
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnMouseMoveEvent(TeeChart.EShiftState shift, int x, int y)
+	{
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnMouseUpEvent
+{
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnMouseUpEvent(TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnRectangleToolClickEvent
+{
+	public TeeChart.EMouseButton button;
+	public TeeChart.EShiftState shift;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnRectangleToolClickEvent(TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
+	{
+		this.button = button;
+		this.shift = shift;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnSeriesAfterAddEvent
+{
+	public int seriesIndex;
+	public int valueIndex;
+
+	public ITChartEvents_OnSeriesAfterAddEvent(int seriesIndex, int valueIndex)
+	{
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+	}
+}
+
+public class ITChartEvents_OnSeriesAfterDrawValuesEvent
+{
+	public int seriesIndex;
+
+	public ITChartEvents_OnSeriesAfterDrawValuesEvent(int seriesIndex)
+	{
+		this.seriesIndex = seriesIndex;
+	}
+}
+
+public class ITChartEvents_OnSeriesAnimationToolStepEvent
+{
+	public int tool;
+	public int step;
+
+	public ITChartEvents_OnSeriesAnimationToolStepEvent(int tool, int step)
+	{
+		this.tool = tool;
+		this.step = step;
+	}
+}
+
+public class ITChartEvents_OnSeriesBeforeAddEvent
+{
+	public int seriesIndex;
+	public bool moreValues;
+
+	public ITChartEvents_OnSeriesBeforeAddEvent(int seriesIndex, bool moreValues)
+	{
+		this.seriesIndex = seriesIndex;
+		this.moreValues = moreValues;
+	}
+}
+
+public class ITChartEvents_OnSeriesBeforeDrawValuesEvent
+{
+	public int seriesIndex;
+
+	public ITChartEvents_OnSeriesBeforeDrawValuesEvent(int seriesIndex)
+	{
+		this.seriesIndex = seriesIndex;
+	}
+}
+
+public class ITChartEvents_OnSeriesClickPointer3DEvent
+{
+	public int seriesIndex;
+	public int valueIndex;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnSeriesClickPointer3DEvent(int seriesIndex, int valueIndex, int x, int y)
+	{
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnSeriesClickPointerEvent
+{
+	public int seriesIndex;
+	public int valueIndex;
+	public int x;
+	public int y;
+
+	public ITChartEvents_OnSeriesClickPointerEvent(int seriesIndex, int valueIndex, int x, int y)
+	{
+		this.seriesIndex = seriesIndex;
+		this.valueIndex = valueIndex;
+		this.x = x;
+		this.y = y;
+	}
+}
+
+public class ITChartEvents_OnSeriesContourBeforeDrawLevelEvent
+{
+	public int seriesIndex;
+	public int levelIndex;
+
+	public ITChartEvents_OnSeriesContourBeforeDrawLevelEvent(int seriesIndex, int levelIndex)
+	{
+		this.seriesIndex = seriesIndex;
+		this.levelIndex = levelIndex;
+	}
+}
 }
