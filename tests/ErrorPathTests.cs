@@ -2,7 +2,8 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using AxTeeChart;
+using TeeChart;
+using TeeChart.StandIns;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -46,6 +47,23 @@ namespace AxTeeChart.Tests
                     checkedMembers++;
                 }
                 Assert.True(checkedMembers > 10);
+            }
+        }
+
+        [Fact]
+        public void AThrowingHandlerLeavesTheRefValueAsTheControlGaveIt()
+        {
+            using (var chart = new Hosted<AxTChart, ChartStandIn>())
+            {
+                chart.Wrapper.OnGetAxisLabel += (sender, e) =>
+                {
+                    e.labelText = "changed";
+                    throw new InvalidOperationException();
+                };
+                string label = "given";
+
+                Assert.Throws<InvalidOperationException>(() => ((ITChartEvents)chart.Sink).OnGetAxisLabel(0, 0, 0, ref label));
+                Assert.Equal("given", label);
             }
         }
 
