@@ -1038,8 +1038,8 @@ namespace AxTeeChart
 		public event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark;
 		
 		/// <summary>
-		/// Connects the multicaster to the control's ITChartEvents point. Any exception is swallowed,
-		/// and then no event of the control reaches this wrapper.
+		/// Connects the multicaster to the control's ITChartEvents point. Any exception is swallowed;
+		/// without that connection, no event of the control reaches this wrapper.
 		/// </summary>
 		protected override void CreateSink()
 		{
