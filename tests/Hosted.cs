@@ -8,23 +8,44 @@ namespace AxTeeChart.Tests
     /// A wrapper activated on its stand-in control through the host's part, as the program joins
     /// them; disposing deactivates it first, so that AxHost's Dispose works.
     /// </summary>
-    internal sealed class Hosted<TWrapper, TControl> : IDisposable
-        where TWrapper : AxHost, new()
-        where TControl : new()
+    internal class Hosted : IDisposable
     {
-        public readonly TWrapper Wrapper = new TWrapper();
-        public readonly TControl Control = new TControl();
+        public readonly AxHost Host;
         public readonly object Sink;
 
-        public Hosted()
+        public Hosted(AxHost host, object control)
         {
-            Sink = OleHost.Activate(Wrapper, Control);
+            Host = host;
+            Sink = OleHost.Activate(host, control);
         }
 
         public void Dispose()
         {
-            OleHost.Deactivate(Wrapper);
-            Wrapper.Dispose();
+            OleHost.Deactivate(Host);
+            Host.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The same, with a new wrapper and control of the given types.
+    /// </summary>
+    internal sealed class Hosted<TWrapper, TControl> : Hosted
+        where TWrapper : AxHost, new()
+        where TControl : new()
+    {
+        public readonly TWrapper Wrapper;
+        public readonly TControl Control;
+
+        public Hosted()
+            : this(new TWrapper(), new TControl())
+        {
+        }
+
+        private Hosted(TWrapper wrapper, TControl control)
+            : base(wrapper, control)
+        {
+            Wrapper = wrapper;
+            Control = control;
         }
     }
 }

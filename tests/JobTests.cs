@@ -102,14 +102,13 @@ namespace AxTeeChart.Tests
         public void CommanderSettingsReachTheControl()
         {
             using (var chart = new Hosted<AxTChart, ChartStandIn>())
-            using (var commander = new AxTeeCommander())
             {
+                var commander = new AxTeeCommander();
                 commander.Enabled = false;
                 Assert.False(commander.Enabled);
 
                 var control = new TeeCommanderStandIn();
-                OleHost.Activate(commander, control);
-                try
+                using (new Hosted(commander, control))
                 {
                     var editor = new Editor();
                     var previewer = new Previewer();
@@ -155,10 +154,6 @@ namespace AxTeeChart.Tests
                             commander.ButtonNormal, commander.ButtonPrint, commander.ButtonRotate, commander.ButtonSave, commander.ButtonZoom });
                     Assert.Same(control.Gradient, commander.Gradient);
                     Assert.Equal(new[] { "RepositionControls()" }, control.Calls);
-                }
-                finally
-                {
-                    OleHost.Deactivate(commander);
                 }
             }
         }
@@ -291,29 +286,24 @@ namespace AxTeeChart.Tests
         [InlineData(typeof(AxTeeCommander), typeof(TeeCommanderStandIn), typeof(ITeeCommanderEvents))]
         public void EachCallbackRaisesTheEventOfItsName(Type wrapperType, Type controlType, Type sinkType)
         {
-            var wrapper = (AxHost)Activator.CreateInstance(wrapperType);
-            object sink = OleHost.Activate(wrapper, Activator.CreateInstance(controlType));
-            try
+            using (var hosted = new Hosted((AxHost)Activator.CreateInstance(wrapperType), Activator.CreateInstance(controlType)))
             {
+                AxHost wrapper = hosted.Host;
                 var senders = new List<object>();
+                MethodInfo add = typeof(JobTests).GetMethod("Add", BindingFlags.NonPublic | BindingFlags.Static);
                 foreach (MethodInfo callback in sinkType.GetMethods())
                 {
                     EventInfo raised = wrapperType.GetEvent(callback.Name);
-                    Delegate handler = Delegate.CreateDelegate(raised.EventHandlerType, senders, typeof(JobTests).GetMethod("Add", BindingFlags.NonPublic | BindingFlags.Static));
+                    Delegate handler = Delegate.CreateDelegate(raised.EventHandlerType, senders, add);
                     raised.AddEventHandler(wrapper, handler);
                     object[] args = callback.GetParameters()
                         .Select(p => p.ParameterType.GetElementType() ?? p.ParameterType)
                         .Select(t => t.IsValueType ? Activator.CreateInstance(t) : null).ToArray();
-                    callback.Invoke(sink, args);
+                    callback.Invoke(hosted.Sink, args);
                     raised.RemoveEventHandler(wrapper, handler);
                     Assert.Same(wrapper, Assert.Single(senders));
                     senders.Clear();
                 }
-            }
-            finally
-            {
-                OleHost.Deactivate(wrapper);
-                wrapper.Dispose();
             }
         }
 
@@ -329,14 +319,12 @@ namespace AxTeeChart.Tests
         [InlineData(typeof(AxTeeListBox), typeof(TeeListBoxStandIn))]
         public void ShowAboutBoxReachesTheControl(Type wrapperType, Type controlType)
         {
-            var wrapper = (AxHost)Activator.CreateInstance(wrapperType);
             var control = (StandInControl)Activator.CreateInstance(controlType);
-            OleHost.Activate(wrapper, control);
+            using (var hosted = new Hosted((AxHost)Activator.CreateInstance(wrapperType), control))
+            {
+                hosted.Host.ShowAboutBox();
+            }
 
-            wrapper.ShowAboutBox();
-
-            OleHost.Deactivate(wrapper);
-            wrapper.Dispose();
             Assert.Equal(new[] { "AboutBox()" }, control.Calls);
         }
     }
