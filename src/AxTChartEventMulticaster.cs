@@ -125,12 +125,12 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnDragPointToolDragPoint(this.parent, e);
 	}
 
-	public virtual void OnDrawLineToolSelecting(int index, bool allowSelect)
+	public virtual void OnDrawLineToolSelecting(int index, ref bool allowSelect)
 	{
-		// allowSelect is passed by value, so the component does not see changes a subscriber makes
-		// to e.allowSelect.
 		ITChartEvents_OnDrawLineToolSelectingEvent e = new ITChartEvents_OnDrawLineToolSelectingEvent(index, allowSelect);
 		parent.RaiseOnOnDrawLineToolSelecting(this.parent, e);
+		// A subscriber refuses the selection by setting e.allowSelect to false.
+		allowSelect = (bool)e.allowSelect;
 	}
 
 	public virtual void OnSelectorToolDragged()
@@ -869,7 +869,7 @@ public class ITChartEvents_OnDragPointToolDragPointEvent
 }
 
 /// <summary>
-/// Argument object for OnDrawLineToolSelecting. Neither field is returned to the component.
+/// Argument object for OnDrawLineToolSelecting. Only allowSelect is returned to the component.
 /// </summary>
 public class ITChartEvents_OnDrawLineToolSelectingEvent
 {

@@ -247,7 +247,7 @@ namespace TeeChart
         void OnColorLineToolDragLine();
         void OnColorLineToolEndDragLine();
         void OnDragPointToolDragPoint(int index);
-        void OnDrawLineToolSelecting(int index, bool allowSelect);
+        void OnDrawLineToolSelecting(int index, ref bool allowSelect);
         void OnSelectorToolDragged();
         void OnSelectorToolDragging();
         void OnSelectorToolResized();

@@ -254,6 +254,7 @@ namespace AxTeeChart.Tests
                 chart.Wrapper.OnAllowScroll += (s, e) => { e.aMin = -e.aMin; e.aMax *= 2; e.allowScroll = !e.allowScroll; };
                 chart.Wrapper.OnDataTableToolFilterSeries += (s, e) => e.accept = !e.accept;
                 chart.Wrapper.OnDataTableToolFilterSeries += (s, e) => e.accept = e.accept && e.seriesIndex == 4;
+                chart.Wrapper.OnDrawLineToolSelecting += (s, e) => e.allowSelect = e.index != 3;
                 chart.Wrapper.OnZoom += (s, e) => sender = s;
 
                 events.OnGetAxisLabel(0, 1, 2, ref label);
@@ -265,6 +266,8 @@ namespace AxTeeChart.Tests
                 events.OnAllowScroll((EAxisType)0, ref aMin, ref aMax, ref allowScroll);
                 bool accept = false;
                 events.OnDataTableToolFilterSeries(4, ref accept);
+                bool allowSelect = true;
+                events.OnDrawLineToolSelecting(3, ref allowSelect);
                 sender = null;
                 events.OnZoom();
 
@@ -272,6 +275,7 @@ namespace AxTeeChart.Tests
                 Assert.Equal((11, 22, 33, 44), (left, top, right, bottom));
                 Assert.Equal((-1d, 10d, false), (aMin, aMax, allowScroll));
                 Assert.True(accept);
+                Assert.False(allowSelect);
                 Assert.Same(chart.Wrapper, sender);
             }
         }
