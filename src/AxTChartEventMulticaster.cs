@@ -64,7 +64,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		// synchronously inside the raise call, so every subscriber has already run when this line
 		// executes. If a handler throws, this line is skipped and the ref parameter keeps the
 		// value the component passed in.
-		picture = (TeeChart.ITeePicture)e.picture;
+		picture = e.picture;
 	}
 
 	public virtual void OnGetSeriesCircleLabel(int seriesIndex, double angle, int index, ref string text)
@@ -72,9 +72,8 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		ITChartEvents_OnGetSeriesCircleLabelEvent e = new ITChartEvents_OnGetSeriesCircleLabelEvent(seriesIndex, angle, index, text);
 		parent.RaiseOnOnGetSeriesCircleLabel(this.parent, e);
 		// Returns the label text after all subscribers have run. A subscriber that sets the text
-		// to null sends null back to the component. The cast does not convert anything, because
-		// the field is already a string.
-		text = (String)e.text;
+		// to null sends null back to the component.
+		text = e.text;
 	}
 
 	public virtual void OnTagCloudSeriesDrawTag(int seriesIndex, int valueIndex)
@@ -89,7 +88,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnSurfaceSeriesGetYValue(this.parent, e);
 		// The y value handed back for the surface cell at (x, z). If no subscriber changes e.y,
 		// the component gets back the same value it passed in.
-		y = (double)e.y;
+		y = e.y;
 	}
 
 	public virtual void OnDataTableToolFilterSeries(int seriesIndex, ref bool accept)
@@ -98,7 +97,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnDataTableToolFilterSeries(this.parent, e);
 		// Each subscriber sees the accept value left by the one before it. Only the value left by
 		// the last subscriber is returned.
-		accept = (bool)e.accept;
+		accept = e.accept;
 	}
 
 	public virtual void OnColorLineToolBeginDragLine()
@@ -130,7 +129,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		ITChartEvents_OnDrawLineToolSelectingEvent e = new ITChartEvents_OnDrawLineToolSelectingEvent(index, allowSelect);
 		parent.RaiseOnOnDrawLineToolSelecting(this.parent, e);
 		// A subscriber refuses the selection by setting e.allowSelect to false.
-		allowSelect = (bool)e.allowSelect;
+		allowSelect = e.allowSelect;
 	}
 
 	public virtual void OnSelectorToolDragged()
@@ -197,10 +196,9 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 	{
 		ITChartEvents_OnGetSeriesBarStyleEvent e = new ITChartEvents_OnGetSeriesBarStyleEvent(seriesIndex, valueIndex, barStyle);
 		parent.RaiseOnOnGetSeriesBarStyle(this.parent, e);
-		// The cast does not convert anything, because e.barStyle is already an EBarStyle. If a
-		// subscriber stores an integer outside the enum, that value still reaches the component
-		// unchecked.
-		barStyle = (TeeChart.EBarStyle)e.barStyle;
+		// If a subscriber stores an integer outside the enum, that value still reaches the
+		// component unchecked.
+		barStyle = e.barStyle;
 	}
 
 	public virtual void OnVideoToolNewFrame()
@@ -305,7 +303,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 	{
 		ITChartEvents_OnGetSeriesPointerStyleEvent e = new ITChartEvents_OnGetSeriesPointerStyleEvent(seriesIndex, valueIndex, aStyle);
 		parent.RaiseOnOnGetSeriesPointerStyle(this.parent, e);
-		aStyle = (TeeChart.EPointerStyle)e.aStyle;
+		aStyle = e.aStyle;
 	}
 
 	public virtual void OnGetSeriesContourLevel(int seriesIndex, int levelIndex, ref double levelValue, ref uint levelColor)
@@ -314,9 +312,9 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnGetSeriesContourLevel(this.parent, e);
 		// Both out values are copied back only after the raise call returns, in this order. A
 		// handler that throws leaves both ref parameters unchanged.
-		levelValue = (double)e.levelValue;
+		levelValue = e.levelValue;
 		// The color is passed through as an unsigned integer with no masking and no conversion.
-		levelColor = (uint)e.levelColor;
+		levelColor = e.levelColor;
 	}
 
 	public virtual void OnBeforeDrawChart()
@@ -342,7 +340,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		ITChartEvents_OnMarkTipToolGetTextEvent e = new ITChartEvents_OnMarkTipToolGetTextEvent(tool, text);
 		parent.RaiseOnOnMarkTipToolGetText(this.parent, e);
 		// The hint text, possibly replaced by a subscriber, is copied back to the component.
-		text = (String)e.text;
+		text = e.text;
 	}
 
 	public virtual void OnCursorToolChange(int tool, int x, int y, double xVal, double yVal, int series, int valueIndex)
@@ -387,7 +385,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnSeriesBeforeAdd(this.parent, e);
 		// Whatever moreValues is after the subscribers run goes back to the component. With no
 		// subscribers, the component gets its own value back.
-		moreValues = (bool)e.moreValues;
+		moreValues = e.moreValues;
 	}
 
 	public virtual void OnMouseEnterSeries(int seriesIndex)
@@ -431,7 +429,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		ITChartEvents_OnFunctionCalculateEvent e = new ITChartEvents_OnFunctionCalculateEvent(seriesIndex, x, y);
 		parent.RaiseOnOnFunctionCalculate(this.parent, e);
 		// The y value for point x of the function series, as possibly replaced by a subscriber.
-		y = (double)e.y;
+		y = e.y;
 	}
 
 	public virtual void OnCompressFunctionGetDate(int functionSeriesIndex, int sourceSeriesIndex, int valueIndex, ref DateTime d)
@@ -440,7 +438,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnCompressFunctionGetDate(this.parent, e);
 		// The date the subscribers leave in e.d is returned as it is. The time of day and the
 		// DateTime Kind are not changed here.
-		d = (DateTime)e.d;
+		d = e.d;
 	}
 
 	public virtual void OnGaugeChange(int seriesIndex)
@@ -491,7 +489,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnDrawAxisLabel(this.parent, e);
 		// The label text that was possibly replaced is written back before the component draws the
 		// axis label.
-		labelText = (String)e.labelText;
+		labelText = e.labelText;
 	}
 
 	public virtual void OnLegendDrawSymbol(int series, int valueIndex, int left, int top, int right, int bottom)
@@ -578,7 +576,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnDragOver(this.parent, e);
 		// The accept flag left by the subscribers decides the value returned to the component for
 		// this drag position.
-		accept = (bool)e.accept;
+		accept = e.accept;
 	}
 
 	public virtual void OnEndDrag(int x, int y)
@@ -603,7 +601,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 	{
 		ITChartEvents_OnGetAxisLabelEvent e = new ITChartEvents_OnGetAxisLabelEvent(axis, seriesIndex, valueIndex, labelText);
 		parent.RaiseOnOnGetAxisLabel(this.parent, e);
-		labelText = (String)e.labelText;
+		labelText = e.labelText;
 	}
 
 	/// <summary>
@@ -617,10 +615,10 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		// All four edges are copied back separately. No check keeps left no greater than right, or
 		// top no greater than bottom. For example, if a subscriber sets left to 50 and leaves
 		// right at 40, the component receives 50 and 40.
-		left = (int)e.left;
-		top = (int)e.top;
-		right = (int)e.right;
-		bottom = (int)e.bottom;
+		left = e.left;
+		top = e.top;
+		right = e.right;
+		bottom = e.bottom;
 	}
 
 	public virtual void OnGetNextAxisLabel(int axis, int labelIndex, ref double labelValue, ref bool moreLabels)
@@ -629,8 +627,8 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnGetNextAxisLabel(this.parent, e);
 		// Both values are returned together. The raise call is the only place subscribers can
 		// change moreLabels.
-		labelValue = (double)e.labelValue;
-		moreLabels = (bool)e.moreLabels;
+		labelValue = e.labelValue;
+		moreLabels = e.moreLabels;
 	}
 
 	public virtual void OnMouseDown(TeeChart.EMouseButton button, TeeChart.EShiftState shift, int x, int y)
@@ -693,9 +691,9 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnAllowScroll(this.parent, e);
 		// All three values go back unchanged. No check keeps aMin no greater than aMax; the values
 		// a subscriber sets in e are passed to the component as they are.
-		aMin = (double)e.aMin;
-		aMax = (double)e.aMax;
-		allowScroll = (bool)e.allowScroll;
+		aMin = e.aMin;
+		aMax = e.aMax;
+		allowScroll = e.allowScroll;
 	}
 
 	public virtual void OnGetLegendPos(int itemIndex, ref int x, ref int y, ref int xColor)
@@ -704,9 +702,9 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		parent.RaiseOnOnGetLegendPos(this.parent, e);
 		// All three legend coordinates are copied back individually after the subscribers have
 		// run.
-		x = (int)e.x;
-		y = (int)e.y;
-		xColor = (int)e.xColor;
+		x = e.x;
+		y = e.y;
+		xColor = e.xColor;
 	}
 
 	public virtual void OnGetLegendText(int legendStyle, int valueIndex, ref string legendText)
@@ -714,7 +712,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		ITChartEvents_OnGetLegendTextEvent e = new ITChartEvents_OnGetLegendTextEvent(legendStyle, valueIndex, legendText);
 		parent.RaiseOnOnGetLegendText(this.parent, e);
 		// The legend text is written back after the subscribers have run.
-		legendText = (String)e.legendText;
+		legendText = e.legendText;
 	}
 
 	public virtual void OnDatabaseRecord(int seriesIndex, int index, ref bool stopRetrieve)
@@ -722,7 +720,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		ITChartEvents_OnDatabaseRecordEvent e = new ITChartEvents_OnDatabaseRecordEvent(seriesIndex, index, stopRetrieve);
 		parent.RaiseOnOnDatabaseRecord(this.parent, e);
 		// stopRetrieve is written back so that a subscriber can set it on e.
-		stopRetrieve = (bool)e.stopRetrieve;
+		stopRetrieve = e.stopRetrieve;
 	}
 
 	public virtual void OnTimer()
@@ -736,7 +734,7 @@ public class AxTChartEventMulticaster : TeeChart.ITChartEvents
 		ITChartEvents_OnGetSeriesMarkEvent e = new ITChartEvents_OnGetSeriesMarkEvent(seriesIndex, valueIndex, markText);
 		parent.RaiseOnOnGetSeriesMark(this.parent, e);
 		// The mark text, possibly replaced by a subscriber, is copied back to the component.
-		markText = (String)e.markText;
+		markText = e.markText;
 	}
 }
 

@@ -143,9 +143,9 @@ namespace AxTeeChart
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Color", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
 
-                // The reverse conversion: Color.Red becomes 0x000000FF. The cast to uint matches
-                // the ComAliasName of System.UInt32 on this property.
-                ocx.Color = (uint)System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+                // The reverse conversion: Color.Red becomes 0x000000FF, a uint as the ComAliasName
+                // of System.UInt32 on this property says.
+                ocx.Color = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
 
