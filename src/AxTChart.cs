@@ -368,8 +368,7 @@ namespace AxTeeChart
 					AxHost.InvalidActiveXStateException(
 					"AddField", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			TeeChart.ISeriesTextField ret = ocx.AddField(aName, aIndex);
-			return ret;
+			return ocx.AddField(aName, aIndex);
 		}
 		
 		/// <summary>

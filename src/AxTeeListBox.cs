@@ -599,8 +599,7 @@ namespace AxTeeChart {
       if ((ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Sections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      TeeChart.ITeeListBoxSection ret = ocx.get_Sections(index);
-      return ret;
+      return ocx.get_Sections(index);
     }
     
     public virtual void AboutBox() {
