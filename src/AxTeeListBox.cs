@@ -134,27 +134,27 @@ namespace AxTeeChart {
     
     private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
     
-    private ITeeListBoxEvents_OnDblClickSeriesEventHandler ITeeListBoxEvents_OnDblClickSeriesEvent;
+    private ITeeListBoxEvents_OnDblClickSeriesEventHandler OnDblClickSeriesEvent;
     
     private System.EventHandler OnClickEvent;
     
-    private ITeeListBoxEvents_OnChangeActiveEventHandler ITeeListBoxEvents_OnChangeActiveEvent;
+    private ITeeListBoxEvents_OnChangeActiveEventHandler OnChangeActiveEvent;
     
-    private ITeeListBoxEvents_OnMouseUpEventHandler ITeeListBoxEvents_OnMouseUpEvent;
+    private ITeeListBoxEvents_OnMouseUpEventHandler OnMouseUpEvent;
     
-    private ITeeListBoxEvents_OnMouseDownEventHandler ITeeListBoxEvents_OnMouseDownEvent;
+    private ITeeListBoxEvents_OnMouseDownEventHandler OnMouseDownEvent;
     
-    private ITeeListBoxEvents_OnMouseMoveEventHandler ITeeListBoxEvents_OnMouseMoveEvent;
+    private ITeeListBoxEvents_OnMouseMoveEventHandler OnMouseMoveEvent;
     
-    private ITeeListBoxEvents_OnChangeColorEventHandler ITeeListBoxEvents_OnChangeColorEvent;
+    private ITeeListBoxEvents_OnChangeColorEventHandler OnChangeColorEvent;
     
-    private ITeeListBoxEvents_OnChangeOrderEventHandler ITeeListBoxEvents_OnChangeOrderEvent;
+    private ITeeListBoxEvents_OnChangeOrderEventHandler OnChangeOrderEvent;
     
     private System.EventHandler OnOtherItemsChangeEvent;
     
     private System.EventHandler OnRefreshEvent;
     
-    private ITeeListBoxEvents_OnRemovedSeriesEventHandler ITeeListBoxEvents_OnRemovedSeriesEvent;
+    private ITeeListBoxEvents_OnRemovedSeriesEventHandler OnRemovedSeriesEvent;
     
     /// <summary>
     /// The string passed to the base constructor is the control's CLSID. It must match the
@@ -175,13 +175,13 @@ namespace AxTeeChart {
       add {
           // Delegate.Combine returns a new delegate, and a null field counts as an empty list. A
           // raise already under way keeps the handler list it started with.
-          this.ITeeListBoxEvents_OnDblClickSeriesEvent = ((ITeeListBoxEvents_OnDblClickSeriesEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnDblClickSeriesEvent, value)));
+          this.OnDblClickSeriesEvent = ((ITeeListBoxEvents_OnDblClickSeriesEventHandler)(System.Delegate.Combine(this.OnDblClickSeriesEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
           // Removing a handler that was never added leaves the list unchanged. Removing the last
           // handler sets the field back to null, which the Raise methods check for.
-          this.ITeeListBoxEvents_OnDblClickSeriesEvent = ((ITeeListBoxEvents_OnDblClickSeriesEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnDblClickSeriesEvent, value)));
+          this.OnDblClickSeriesEvent = ((ITeeListBoxEvents_OnDblClickSeriesEventHandler)(System.Delegate.Remove(this.OnDblClickSeriesEvent, value)));
       }
     }
     
@@ -199,66 +199,66 @@ namespace AxTeeChart {
     public event ITeeListBoxEvents_OnChangeActiveEventHandler OnChangeActive {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add {
-          this.ITeeListBoxEvents_OnChangeActiveEvent = ((ITeeListBoxEvents_OnChangeActiveEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnChangeActiveEvent, value)));
+          this.OnChangeActiveEvent = ((ITeeListBoxEvents_OnChangeActiveEventHandler)(System.Delegate.Combine(this.OnChangeActiveEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
-          this.ITeeListBoxEvents_OnChangeActiveEvent = ((ITeeListBoxEvents_OnChangeActiveEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnChangeActiveEvent, value)));
+          this.OnChangeActiveEvent = ((ITeeListBoxEvents_OnChangeActiveEventHandler)(System.Delegate.Remove(this.OnChangeActiveEvent, value)));
       }
     }
     
     public event ITeeListBoxEvents_OnMouseUpEventHandler OnMouseUp {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add {
-          this.ITeeListBoxEvents_OnMouseUpEvent = ((ITeeListBoxEvents_OnMouseUpEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnMouseUpEvent, value)));
+          this.OnMouseUpEvent = ((ITeeListBoxEvents_OnMouseUpEventHandler)(System.Delegate.Combine(this.OnMouseUpEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
-          this.ITeeListBoxEvents_OnMouseUpEvent = ((ITeeListBoxEvents_OnMouseUpEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnMouseUpEvent, value)));
+          this.OnMouseUpEvent = ((ITeeListBoxEvents_OnMouseUpEventHandler)(System.Delegate.Remove(this.OnMouseUpEvent, value)));
       }
     }
     
     public event ITeeListBoxEvents_OnMouseDownEventHandler OnMouseDown {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add {
-          this.ITeeListBoxEvents_OnMouseDownEvent = ((ITeeListBoxEvents_OnMouseDownEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnMouseDownEvent, value)));
+          this.OnMouseDownEvent = ((ITeeListBoxEvents_OnMouseDownEventHandler)(System.Delegate.Combine(this.OnMouseDownEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
-          this.ITeeListBoxEvents_OnMouseDownEvent = ((ITeeListBoxEvents_OnMouseDownEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnMouseDownEvent, value)));
+          this.OnMouseDownEvent = ((ITeeListBoxEvents_OnMouseDownEventHandler)(System.Delegate.Remove(this.OnMouseDownEvent, value)));
       }
     }
     
     public event ITeeListBoxEvents_OnMouseMoveEventHandler OnMouseMove {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add {
-          this.ITeeListBoxEvents_OnMouseMoveEvent = ((ITeeListBoxEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnMouseMoveEvent, value)));
+          this.OnMouseMoveEvent = ((ITeeListBoxEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(this.OnMouseMoveEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
-          this.ITeeListBoxEvents_OnMouseMoveEvent = ((ITeeListBoxEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnMouseMoveEvent, value)));
+          this.OnMouseMoveEvent = ((ITeeListBoxEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(this.OnMouseMoveEvent, value)));
       }
     }
     
     public event ITeeListBoxEvents_OnChangeColorEventHandler OnChangeColor {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add {
-          this.ITeeListBoxEvents_OnChangeColorEvent = ((ITeeListBoxEvents_OnChangeColorEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnChangeColorEvent, value)));
+          this.OnChangeColorEvent = ((ITeeListBoxEvents_OnChangeColorEventHandler)(System.Delegate.Combine(this.OnChangeColorEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
-          this.ITeeListBoxEvents_OnChangeColorEvent = ((ITeeListBoxEvents_OnChangeColorEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnChangeColorEvent, value)));
+          this.OnChangeColorEvent = ((ITeeListBoxEvents_OnChangeColorEventHandler)(System.Delegate.Remove(this.OnChangeColorEvent, value)));
       }
     }
     
     public event ITeeListBoxEvents_OnChangeOrderEventHandler OnChangeOrder {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add {
-          this.ITeeListBoxEvents_OnChangeOrderEvent = ((ITeeListBoxEvents_OnChangeOrderEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnChangeOrderEvent, value)));
+          this.OnChangeOrderEvent = ((ITeeListBoxEvents_OnChangeOrderEventHandler)(System.Delegate.Combine(this.OnChangeOrderEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
-          this.ITeeListBoxEvents_OnChangeOrderEvent = ((ITeeListBoxEvents_OnChangeOrderEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnChangeOrderEvent, value)));
+          this.OnChangeOrderEvent = ((ITeeListBoxEvents_OnChangeOrderEventHandler)(System.Delegate.Remove(this.OnChangeOrderEvent, value)));
       }
     }
     
@@ -287,11 +287,11 @@ namespace AxTeeChart {
     public event ITeeListBoxEvents_OnRemovedSeriesEventHandler OnRemovedSeries {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add {
-          this.ITeeListBoxEvents_OnRemovedSeriesEvent = ((ITeeListBoxEvents_OnRemovedSeriesEventHandler)(System.Delegate.Combine(this.ITeeListBoxEvents_OnRemovedSeriesEvent, value)));
+          this.OnRemovedSeriesEvent = ((ITeeListBoxEvents_OnRemovedSeriesEventHandler)(System.Delegate.Combine(this.OnRemovedSeriesEvent, value)));
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove {
-          this.ITeeListBoxEvents_OnRemovedSeriesEvent = ((ITeeListBoxEvents_OnRemovedSeriesEventHandler)(System.Delegate.Remove(this.ITeeListBoxEvents_OnRemovedSeriesEvent, value)));
+          this.OnRemovedSeriesEvent = ((ITeeListBoxEvents_OnRemovedSeriesEventHandler)(System.Delegate.Remove(this.OnRemovedSeriesEvent, value)));
       }
     }
     
@@ -697,8 +697,8 @@ namespace AxTeeChart {
     /// events. With no subscribers the delegate field is null and the call does nothing.
     /// </summary>
     internal void RaiseOnOnDblClickSeries(object sender, ITeeListBoxEvents_OnDblClickSeriesEvent e) {
-      if ((this.ITeeListBoxEvents_OnDblClickSeriesEvent != null)) {
-        this.ITeeListBoxEvents_OnDblClickSeriesEvent(sender, e);
+      if ((this.OnDblClickSeriesEvent != null)) {
+        this.OnDblClickSeriesEvent(sender, e);
       }
     }
     
@@ -709,38 +709,38 @@ namespace AxTeeChart {
     }
     
     internal void RaiseOnOnChangeActive(object sender, ITeeListBoxEvents_OnChangeActiveEvent e) {
-      if ((this.ITeeListBoxEvents_OnChangeActiveEvent != null)) {
-        this.ITeeListBoxEvents_OnChangeActiveEvent(sender, e);
+      if ((this.OnChangeActiveEvent != null)) {
+        this.OnChangeActiveEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnMouseUp(object sender, ITeeListBoxEvents_OnMouseUpEvent e) {
-      if ((this.ITeeListBoxEvents_OnMouseUpEvent != null)) {
-        this.ITeeListBoxEvents_OnMouseUpEvent(sender, e);
+      if ((this.OnMouseUpEvent != null)) {
+        this.OnMouseUpEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnMouseDown(object sender, ITeeListBoxEvents_OnMouseDownEvent e) {
-      if ((this.ITeeListBoxEvents_OnMouseDownEvent != null)) {
-        this.ITeeListBoxEvents_OnMouseDownEvent(sender, e);
+      if ((this.OnMouseDownEvent != null)) {
+        this.OnMouseDownEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnMouseMove(object sender, ITeeListBoxEvents_OnMouseMoveEvent e) {
-      if ((this.ITeeListBoxEvents_OnMouseMoveEvent != null)) {
-        this.ITeeListBoxEvents_OnMouseMoveEvent(sender, e);
+      if ((this.OnMouseMoveEvent != null)) {
+        this.OnMouseMoveEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnChangeColor(object sender, ITeeListBoxEvents_OnChangeColorEvent e) {
-      if ((this.ITeeListBoxEvents_OnChangeColorEvent != null)) {
-        this.ITeeListBoxEvents_OnChangeColorEvent(sender, e);
+      if ((this.OnChangeColorEvent != null)) {
+        this.OnChangeColorEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnChangeOrder(object sender, ITeeListBoxEvents_OnChangeOrderEvent e) {
-      if ((this.ITeeListBoxEvents_OnChangeOrderEvent != null)) {
-        this.ITeeListBoxEvents_OnChangeOrderEvent(sender, e);
+      if ((this.OnChangeOrderEvent != null)) {
+        this.OnChangeOrderEvent(sender, e);
       }
     }
     
@@ -757,8 +757,8 @@ namespace AxTeeChart {
     }
     
     internal void RaiseOnOnRemovedSeries(object sender, ITeeListBoxEvents_OnRemovedSeriesEvent e) {
-      if ((this.ITeeListBoxEvents_OnRemovedSeriesEvent != null)) {
-        this.ITeeListBoxEvents_OnRemovedSeriesEvent(sender, e);
+      if ((this.OnRemovedSeriesEvent != null)) {
+        this.OnRemovedSeriesEvent(sender, e);
       }
     }
   }
